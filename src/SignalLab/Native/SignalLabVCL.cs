@@ -1,0 +1,1011 @@
+using System;
+using System.Runtime.InteropServices;
+
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using Microsoft.VisualC;
+using Microsoft.Win32.SafeHandles;
+using Ixvotix;
+
+namespace Ixvotix.SignalLab.Native
+{
+	/// <summary>
+	/// Class SLGoertzOne
+	/// </summary>
+	public class TSLGoertzOne
+	{
+
+		/// <summary>
+		/// Every wrapper class forwards to the same Module1.LoadVclLibrary and returns its result
+		/// unchanged. The odd member name is kept as it stands because callers bind to it.
+		/// </summary>
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLHaar
+	/// </summary>
+	public class TSLHaar
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLInverseHaar
+	/// </summary>
+	public class TSLInverseHaar
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLHighPass
+	/// </summary>
+	public class TSLHighPass
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLHilbert
+	/// </summary>
+	public class TSLHilbert
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLDualReals
+	/// </summary>
+	public class TSLDualReals
+	{
+
+		/// <summary>
+		/// Instance is the native component handle, passed through as is. No wrapper in this file
+		/// validates it, so a stale or zero handle reaches native code directly.
+		/// </summary>
+		public static void Clear(int Instance)
+		{
+			Module1.NativeCall018(Instance);
+		}
+
+		public static void Add(int Instance, double AValue, double BValue)
+		{
+			Module1.NativeCall019(Instance, AValue, BValue);
+		}
+
+		/// <summary>
+		/// BeginUpdate and EndUpdate are plain forwards with no counting, so callers must balance
+		/// the pair themselves.
+		/// </summary>
+		public static void BeginUpdate(int Instance)
+		{
+			Module1.NativeCall020(Instance);
+		}
+
+		public static void EndUpdate(int Instance)
+		{
+			Module1.NativeCall021(Instance);
+		}
+
+		public static int GetCount(int Instance)
+		{
+			int result = Module1.NativeCall022(Instance);
+			return result;
+		}
+
+		/// <summary>
+		/// The count is forwarded without checking. Whether a negative value is rejected depends on
+		/// the native side.
+		/// </summary>
+		public static void SetCount(int Instance, int AValue)
+		{
+			Module1.NativeCall023(Instance, AValue);
+		}
+
+		/// <summary>
+		/// Index is passed unchecked. Keep it between 0 and GetCount minus 1.
+		/// </summary>
+		public static double GetBItem(int Instance, int Index)
+		{
+			double result = Module1.NativeCall024(Instance, Index);
+			return result;
+		}
+
+		/// <summary>
+		/// The B and A items are separate native calls. Setting one does not touch the other at the
+		/// same index.
+		/// </summary>
+		public static void SetBItem(int Instance, int Index, double Value)
+		{
+			Module1.NativeCall025(Instance, Index, Value);
+		}
+
+		public static double GetAItem(int Instance, int Index)
+		{
+			double result = Module1.NativeCall026(Instance, Index);
+			return result;
+		}
+
+		public static void SetAItem(int Instance, int Index, double Value)
+		{
+			Module1.NativeCall027(Instance, Index, Value);
+		}
+	}
+
+	/// <summary>
+	/// Class SLIir
+	/// </summary>
+	public class TSLIir
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLIntToReal
+	/// </summary>
+	public class TSLIntToReal
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLLogger
+	/// </summary>
+	public class TSLLogger
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+
+		/// <summary>
+		/// The logged count comes back as a 64-bit value, so callers should not narrow it to int.
+		/// </summary>
+		public static long GetVC_Logged(int Instance)
+		{
+			long result = Module1.NativeCall028(Instance);
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLLowPass
+	/// </summary>
+	public class TSLLowPass
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLMedian
+	/// </summary>
+	public class TSLMedian
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLMultiply
+	/// </summary>
+	public class TSLMultiply
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLMultiplyComplex
+	/// </summary>
+	public class TSLMultiplyComplex
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLBinMask
+	/// </summary>
+	public class TSLBinMask
+	{
+
+		public static void Clear(int Instance)
+		{
+			Module1.NativeCall029(Instance);
+		}
+
+		/// <summary>
+		/// Value is appended through the native call. Use BeginUpdate and EndUpdate around bulk
+		/// adds to keep them batched.
+		/// </summary>
+		public static void Add(int Instance, int Value)
+		{
+			Module1.NativeCall030(Instance, Value);
+		}
+
+		public static void BeginUpdate(int Instance)
+		{
+			Module1.NativeCall031(Instance);
+		}
+
+		public static void EndUpdate(int Instance)
+		{
+			Module1.NativeCall032(Instance);
+		}
+
+		/// <summary>
+		/// Index is unchecked here, so it must stay below GetCount.
+		/// </summary>
+		public static int GetValue(int Instance, int Index)
+		{
+			int result = Module1.NativeCall033(Instance, Index);
+			return result;
+		}
+
+		public static void SetValue(int Instance, int Index, int Value)
+		{
+			Module1.NativeCall034(Instance, Index, Value);
+		}
+
+		public static int GetCount(int Instance)
+		{
+			int result = Module1.NativeCall035(Instance);
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLHarmonicBinResults
+	/// </summary>
+	public class TSLHarmonicBinResults
+	{
+
+		public static int GetNumHarmonics(int Instance)
+		{
+			int result = Module1.NativeCall036(Instance);
+			return result;
+		}
+
+		public static UInt32 GetHarmonicBin(int Instance, UInt32 I)
+		{
+			UInt32 result = Module1.NativeCall037(Instance, I);
+			return result;
+		}
+
+		public static double GetVC_FundBinFractional(int Instance)
+		{
+			double result = Module1.NativeCall038(Instance);
+			return result;
+		}
+
+		public static UInt32 GetVC_FundBin(int Instance)
+		{
+			UInt32 result = Module1.NativeCall039(Instance);
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLNoiseStatResults
+	/// </summary>
+	public class TSLNoiseStatResults
+	{
+
+		public static double GetHarmonic(int Instance, UInt32 I)
+		{
+			double result = Module1.NativeCall040(Instance, I);
+			return result;
+		}
+
+		public static double GetVC_DataMean(int Instance)
+		{
+			double result = Module1.NativeCall041(Instance);
+			return result;
+		}
+
+		public static double GetVC_DCDataOffset(int Instance)
+		{
+			double result = Module1.NativeCall042(Instance);
+			return result;
+		}
+
+		public static double GetVC_AvgNoise(int Instance)
+		{
+			double result = Module1.NativeCall043(Instance);
+			return result;
+		}
+
+		public static double GetVC_IntNoiseFloor(int Instance)
+		{
+			double result = Module1.NativeCall044(Instance);
+			return result;
+		}
+
+		public static UInt32 GetVC_SFDRBin(int Instance)
+		{
+			UInt32 result = Module1.NativeCall045(Instance);
+			return result;
+		}
+
+		public static double GetVC_SFDR(int Instance)
+		{
+			double result = Module1.NativeCall046(Instance);
+			return result;
+		}
+
+		public static double GetVC_ENOB(int Instance)
+		{
+			double result = Module1.NativeCall047(Instance);
+			return result;
+		}
+
+		public static double GetVC_SINAD(int Instance)
+		{
+			double result = Module1.NativeCall048(Instance);
+			return result;
+		}
+
+		public static double GetVC_THD(int Instance)
+		{
+			double result = Module1.NativeCall049(Instance);
+			return result;
+		}
+
+		public static double GetVC_SNR(int Instance)
+		{
+			double result = Module1.NativeCall050(Instance);
+			return result;
+		}
+
+		public static double GetVC_Fundamental(int Instance)
+		{
+			double result = Module1.NativeCall051(Instance);
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLNoiseStats
+	/// </summary>
+	public class TSLNoiseStats
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+
+		/// <summary>
+		/// U1 marshals the bool as a single byte. Without it the default 4-byte BOOL would be used,
+		/// and the native side would read or return the wrong width.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool GetMaskBool(int Instance, UInt32 X)
+		{
+			bool result = Module1.NativeCall052(Instance, X);
+			return result;
+		}
+
+		/// <summary>
+		/// Value is passed as one byte for the same reason as the getter. X is an unsigned mask
+		/// position, and no range check is done here.
+		/// </summary>
+		public static void SetMaskBool(int Instance, UInt32 X, [MarshalAs(UnmanagedType.U1)] bool Value)
+		{
+			Module1.NativeCall053(Instance, X, Value);
+		}
+	}
+
+	/// <summary>
+	/// Class SLPlayer
+	/// </summary>
+	public class TSLPlayer
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+
+		/// <summary>
+		/// Pump forwards a single native call and returns. Repeating it is left to the caller.
+		/// </summary>
+		public static void Pump(int Instance)
+		{
+			Module1.NativeCall054(Instance);
+		}
+
+		/// <summary>
+		/// Sample counts and positions are 64-bit throughout the player wrappers.
+		/// </summary>
+		public static long GetSamplesCount(int Instance)
+		{
+			long result = Module1.NativeCall055(Instance);
+			return result;
+		}
+
+		/// <summary>
+		/// This sets the player position in samples and forwards it as given. Keep it within 0 and
+		/// GetSamplesCount.
+		/// </summary>
+		public static void SetSample(int Instance, long AValue)
+		{
+			Module1.NativeCall056(Instance, AValue);
+		}
+
+		public static long GetCurrentSample(int Instance)
+		{
+			long result = Module1.NativeCall057(Instance);
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLPolarToCart
+	/// </summary>
+	public class TSLPolarToCart
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLPowerSpectrum
+	/// </summary>
+	public class TSLPowerSpectrum
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLRandomGen
+	/// </summary>
+	public class TSLRandomGen
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLRealToComplex
+	/// </summary>
+	public class TSLRealToComplex
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLRealTodB
+	/// </summary>
+	public class TSLRealTodB
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLRealToInt
+	/// </summary>
+	public class TSLRealToInt
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLRemoveDC
+	/// </summary>
+	public class TSLRemoveDC
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLRepack
+	/// </summary>
+	public class TSLRepack
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLRMSMeter
+	/// </summary>
+	public class TSLRMSMeter
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLSignalGen
+	/// </summary>
+	public class TSLSignalGen
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+
+		public static double GetAsymmetry(int Instance)
+		{
+			double result = Module1.NativeCall058(Instance);
+			return result;
+		}
+
+		public static void SetAsymmetry(int Instance, double AValue)
+		{
+			Module1.NativeCall059(Instance, AValue);
+		}
+
+		public static double GetOffset(int Instance)
+		{
+			double result = Module1.NativeCall060(Instance);
+			return result;
+		}
+
+		public static void SetOffset(int Instance, double AValue)
+		{
+			Module1.NativeCall061(Instance, AValue);
+		}
+
+		public static double GetFrequency(int Instance)
+		{
+			double result = Module1.NativeCall062(Instance);
+			return result;
+		}
+
+		public static void SetFrequency(int Instance, double AValue)
+		{
+			Module1.NativeCall063(Instance, AValue);
+		}
+
+		public static double GetAmplitude(int Instance)
+		{
+			double result = Module1.NativeCall064(Instance);
+			return result;
+		}
+
+		public static void SetAmplitude(int Instance, double AValue)
+		{
+			Module1.NativeCall065(Instance, AValue);
+		}
+
+		public static double GetPhase(int Instance)
+		{
+			double result = Module1.NativeCall066(Instance);
+			return result;
+		}
+
+		public static void SetPhase(int Instance, double AValue)
+		{
+			Module1.NativeCall067(Instance, AValue);
+		}
+
+		/// <summary>
+		/// IntPhase is exposed read-only; no setter is wrapped for it.
+		/// </summary>
+		public static double GetIntPhase(int Instance)
+		{
+			double result = Module1.NativeCall068(Instance);
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLSnapshot
+	/// </summary>
+	public class TSLSnapshot
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+
+		/// <summary>
+		/// A snapshot is taken by one native call on the given instance and returns nothing.
+		/// </summary>
+		public static void TakeSnapshot(int Instance)
+		{
+			Module1.NativeCall069(Instance);
+		}
+	}
+
+	/// <summary>
+	/// Class SLSubtract
+	/// </summary>
+	public class TSLSubtract
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLSubtractComplex
+	/// </summary>
+	public class TSLSubtractComplex
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLSwitch
+	/// </summary>
+	public class TSLSwitch
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLToSquare
+	/// </summary>
+	public class TSLToSquare
+	{
+
+		public static int _LoagVCLLibrary_()
+		{
+			int result = Module1.LoadVclLibrary();
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Class SLBandFilter
+	/// </summary>
+	public class TSLBandFilter
+	{
+	}
+
+	/// <summary>
+	/// Class SLCommonIirFilter
+	/// </summary>
+	public class TSLCommonIirFilter
+	{
+	}
+
+	/// <summary>
+	/// Class SLSimpleFilter
+	/// </summary>
+	public class TSLSimpleFilter
+	{
+
+		/// <summary>
+		/// Index is forwarded unchecked, and this wrapper exposes no tap count to bound it.
+		/// </summary>
+		public static double GetTap(int Instance, int Index)
+		{
+			double result = Module1.NativeCall070(Instance, Index);
+			return result;
+		}
+	}
+}
+
+/// <summary>
+/// Each of these handle structs is exactly 4 bytes with sequential layout so it lines up with the
+/// native value it mirrors. Adding fields or changing the size would shift every pointer the native
+/// copy and release routines read through.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+[MiscellaneousBits(65)]
+[NativeCppClass]
+[DebugInfoInPDB]
+internal struct CopyableNativeHandle
+{
+	/// <summary>
+	/// The native routine fills r from t. Both pointers must address live 4-byte slots, because
+	/// nothing here checks for null.
+	/// </summary>
+	[SpecialName]
+	public static unsafe void CopyFrom(CopyableNativeHandle* r, CopyableNativeHandle* t)
+	{
+		Module1.CopyComplexNotifyHandle(r, t);
+	}
+
+	/// <summary>
+	/// A slot filled by CopyFrom must be passed here once it is no longer used, so the native side
+	/// can drop what the copy took. Calling it twice on the same slot is not guarded against in
+	/// managed code.
+	/// </summary>
+	[SpecialName]
+	public static unsafe void Release(CopyableNativeHandle* r)
+	{
+		Module1.FreeComplexNotifyHandle(r);
+	}
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+[MiscellaneousBits(65)]
+[NativeCppClass]
+[DebugInfoInPDB]
+internal struct NativeBufferHandle
+{
+	/// <summary>
+	/// Same contract as the other handle structs, but it goes through the progress handle routines.
+	/// The copy and free pair must match, so never mix routines from different structs on one slot.
+	/// </summary>
+	[SpecialName]
+	public static unsafe void CopyFrom(NativeBufferHandle* r, NativeBufferHandle* t)
+	{
+		Module1.CopyProgressHandle(r, t);
+	}
+
+	[SpecialName]
+	public static unsafe void Release(NativeBufferHandle* r)
+	{
+		Module1.FreeProgressHandle(r);
+	}
+}
+
+/// <summary>
+/// This struct is backed by the event handler handle routines, not signal routines, whatever the
+/// struct name says.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+[MiscellaneousBits(65)]
+[NativeCppClass]
+[DebugInfoInPDB]
+internal struct NativeSignalHandle
+{
+	[SpecialName]
+	public static unsafe void CopyFrom(NativeSignalHandle* r, NativeSignalHandle* t)
+	{
+		Module1.CopyEventHandlerHandle(r, t);
+	}
+
+	[SpecialName]
+	public static unsafe void Release(NativeSignalHandle* r)
+	{
+		Module1.FreeEventHandlerHandle(r);
+	}
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+[MiscellaneousBits(65)]
+[NativeCppClass]
+[DebugInfoInPDB]
+internal struct NativeStreamHandle
+{
+	[SpecialName]
+	public static unsafe void CopyFrom(NativeStreamHandle* r, NativeStreamHandle* t)
+	{
+		Module1.CopyErrorHandle(r, t);
+	}
+
+	[SpecialName]
+	public static unsafe void Release(NativeStreamHandle* r)
+	{
+		Module1.FreeErrorHandle(r);
+	}
+}
+
+/// <summary>
+/// This struct is backed by the bin mask handle routines, and it releases through a Release call
+/// rather than a Free call.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+[MiscellaneousBits(65)]
+[NativeCppClass]
+[DebugInfoInPDB]
+internal struct NativeTableHandle
+{
+	[SpecialName]
+	public static unsafe void CopyFrom(NativeTableHandle* r, NativeTableHandle* t)
+	{
+		Module1.CopyBinMaskOpportunityHandle(r, t);
+	}
+
+	[SpecialName]
+	public static unsafe void Release(NativeTableHandle* r)
+	{
+		Module1.ReleaseBinMaskOpportunityHandle(r);
+	}
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+[MiscellaneousBits(65)]
+[NativeCppClass]
+[DebugInfoInPDB]
+internal struct NativeQueueHandle
+{
+	[SpecialName]
+	public static unsafe void CopyFrom(NativeQueueHandle* r, NativeQueueHandle* t)
+	{
+		Module1.CopyNoiseStatsNotifyHandle(r, t);
+	}
+
+	[SpecialName]
+	public static unsafe void Release(NativeQueueHandle* r)
+	{
+		Module1.FreeNoiseStatsNotifyHandle(r);
+	}
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+[MiscellaneousBits(65)]
+[NativeCppClass]
+[DebugInfoInPDB]
+internal struct NativeMatrixHandle
+{
+	[SpecialName]
+	public static unsafe void CopyFrom(NativeMatrixHandle* r, NativeMatrixHandle* t)
+	{
+		Module1.CopyPlayerProgressHandle(r, t);
+	}
+
+	[SpecialName]
+	public static unsafe void Release(NativeMatrixHandle* r)
+	{
+		Module1.FreePlayerProgressHandle(r);
+	}
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+[MiscellaneousBits(65)]
+[NativeCppClass]
+[DebugInfoInPDB]
+internal struct NativeListHandle
+{
+	[SpecialName]
+	public static unsafe void CopyFrom(NativeListHandle* r, NativeListHandle* t)
+	{
+		Module1.CopyPlayerErrorHandle(r, t);
+	}
+
+	[SpecialName]
+	public static unsafe void Release(NativeListHandle* r)
+	{
+		Module1.FreePlayerErrorHandle(r);
+	}
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+[MiscellaneousBits(65)]
+[NativeCppClass]
+[DebugInfoInPDB]
+internal struct NativePathHandle
+{
+	[SpecialName]
+	public static unsafe void CopyFrom(NativePathHandle* r, NativePathHandle* t)
+	{
+		Module1.CopyRmsNotifyHandle(r, t);
+	}
+
+	[SpecialName]
+	public static unsafe void Release(NativePathHandle* r)
+	{
+		Module1.FreeRmsNotifyHandle(r);
+	}
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+[MiscellaneousBits(65)]
+[NativeCppClass]
+[DebugInfoInPDB]
+internal struct NativeSocketHandle
+{
+	[SpecialName]
+	public static unsafe void CopyFrom(NativeSocketHandle* r, NativeSocketHandle* t)
+	{
+		Module1.CopySnapshotHandle(r, t);
+	}
+
+	[SpecialName]
+	public static unsafe void Release(NativeSocketHandle* r)
+	{
+		Module1.FreeSnapshotHandle(r);
+	}
+}
