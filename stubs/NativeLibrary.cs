@@ -6,7 +6,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.Numerics;
 using Ixvotix.SignalLab.Native;
 using NativeLibrary;
 
@@ -164,9 +163,22 @@ namespace NativeLibrary
 	/// <summary>
 	/// A generic component, holding the samples last sent to it.
 	/// </summary>
-	public class Generic<T> : Component
+	public abstract class Generic : Component
+	{
+		internal abstract unsafe void Write(TSLUniVCBufferProxy* proxy);
+	}
+
+	public class Generic<T> : Generic where T : unmanaged
 	{
 		public T[] Sent = new T[0];
+
+		internal override unsafe void Write(TSLUniVCBufferProxy* proxy)
+		{
+			T[] samples = new T[proxy->Count];
+			for (int i = 0; i < samples.Length; i++)
+				samples[i] = ((T*)proxy->Data)[i];
+			Sent = samples;
+		}
 	}
 }
 
@@ -613,21 +625,8 @@ internal static unsafe partial class Module1
 
 	// TSLGenericComplex and TSLGenericInt
 
-	internal static void ReadBufferProxy(int Instance, TSLUniVCBufferProxy* proxy)
-	{
-		Host.Get<Generic<Complex>>(Instance).Sent = Samples<Complex>(proxy);
-	}
-
 	internal static void WriteBufferProxy(int Instance, TSLUniVCBufferProxy* proxy)
 	{
-		Host.Get<Generic<int>>(Instance).Sent = Samples<int>(proxy);
-	}
-
-	private static T[] Samples<T>(TSLUniVCBufferProxy* proxy) where T : unmanaged
-	{
-		T[] result = new T[proxy->Count];
-		for (int i = 0; i < result.Length; i++)
-			result[i] = ((T*)proxy->Data)[i];
-		return result;
+		Host.Get<Generic>(Instance).Write(proxy);
 	}
 }

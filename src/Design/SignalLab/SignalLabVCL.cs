@@ -190,7 +190,7 @@ public class TSLGenericComplex
     // The cast through DataBuffer requires ComplexBuffer to derive from DataBuffer. If it does
     // not, the cast throws InvalidCastException before any native call is made.
     TSLUniVCBufferProxy* proxy = (TSLUniVCBufferProxy*)((DataBuffer)OutBuffer).GetProxy();
-    Module1.ReadBufferProxy(Instance, proxy);
+    Module1.WriteBufferProxy(Instance, proxy);
   }
 }
 
