@@ -160,14 +160,14 @@ namespace NativeLibrary
 		public long Logged;
 	}
 
-	/// <summary>
-	/// A generic component, holding the samples last sent to it.
-	/// </summary>
 	public abstract class Generic : Component
 	{
 		internal abstract unsafe void Write(TSLUniVCBufferProxy* proxy);
 	}
 
+	/// <summary>
+	/// A generic component, holding the samples last sent to it.
+	/// </summary>
 	public class Generic<T> : Generic where T : unmanaged
 	{
 		public T[] Sent = new T[0];
