@@ -91,102 +91,102 @@ internal static unsafe partial class Module1
 		DisposeCallback(dispatcher, flags);
 	}
 
-	internal static void CopyComplexNotifyHandle(CopyableNativeHandle* r, CopyableNativeHandle* t)
+	internal static void CopyComplexNotifyHandle(ComplexNotifyHandle* r, ComplexNotifyHandle* t)
 	{
 		CopyHandle((int*)r, (int*)t);
 	}
 
-	internal static void FreeComplexNotifyHandle(CopyableNativeHandle* r)
+	internal static void FreeComplexNotifyHandle(ComplexNotifyHandle* r)
 	{
 		FreeHandle((int*)r);
 	}
 
-	internal static void CopyProgressHandle(NativeBufferHandle* r, NativeBufferHandle* t)
+	internal static void CopyProgressHandle(ProgressHandle* r, ProgressHandle* t)
 	{
 		CopyHandle((int*)r, (int*)t);
 	}
 
-	internal static void FreeProgressHandle(NativeBufferHandle* r)
+	internal static void FreeProgressHandle(ProgressHandle* r)
 	{
 		FreeHandle((int*)r);
 	}
 
-	internal static void CopyEventHandlerHandle(NativeSignalHandle* r, NativeSignalHandle* t)
+	internal static void CopyEventHandlerHandle(EventHandlerHandle* r, EventHandlerHandle* t)
 	{
 		CopyHandle((int*)r, (int*)t);
 	}
 
-	internal static void FreeEventHandlerHandle(NativeSignalHandle* r)
+	internal static void FreeEventHandlerHandle(EventHandlerHandle* r)
 	{
 		FreeHandle((int*)r);
 	}
 
-	internal static void CopyErrorHandle(NativeStreamHandle* r, NativeStreamHandle* t)
+	internal static void CopyErrorHandle(ErrorHandle* r, ErrorHandle* t)
 	{
 		CopyHandle((int*)r, (int*)t);
 	}
 
-	internal static void FreeErrorHandle(NativeStreamHandle* r)
+	internal static void FreeErrorHandle(ErrorHandle* r)
 	{
 		FreeHandle((int*)r);
 	}
 
-	internal static void CopyBinMaskOpportunityHandle(NativeTableHandle* r, NativeTableHandle* t)
+	internal static void CopyBinMaskOpportunityHandle(BinMaskOpportunityHandle* r, BinMaskOpportunityHandle* t)
 	{
 		CopyHandle((int*)r, (int*)t);
 	}
 
-	internal static void ReleaseBinMaskOpportunityHandle(NativeTableHandle* r)
+	internal static void ReleaseBinMaskOpportunityHandle(BinMaskOpportunityHandle* r)
 	{
 		FreeHandle((int*)r);
 	}
 
-	internal static void CopyNoiseStatsNotifyHandle(NativeQueueHandle* r, NativeQueueHandle* t)
+	internal static void CopyNoiseStatsNotifyHandle(NoiseStatsNotifyHandle* r, NoiseStatsNotifyHandle* t)
 	{
 		CopyHandle((int*)r, (int*)t);
 	}
 
-	internal static void FreeNoiseStatsNotifyHandle(NativeQueueHandle* r)
+	internal static void FreeNoiseStatsNotifyHandle(NoiseStatsNotifyHandle* r)
 	{
 		FreeHandle((int*)r);
 	}
 
-	internal static void CopyPlayerProgressHandle(NativeMatrixHandle* r, NativeMatrixHandle* t)
+	internal static void CopyPlayerProgressHandle(PlayerProgressHandle* r, PlayerProgressHandle* t)
 	{
 		CopyHandle((int*)r, (int*)t);
 	}
 
-	internal static void FreePlayerProgressHandle(NativeMatrixHandle* r)
+	internal static void FreePlayerProgressHandle(PlayerProgressHandle* r)
 	{
 		FreeHandle((int*)r);
 	}
 
-	internal static void CopyPlayerErrorHandle(NativeListHandle* r, NativeListHandle* t)
+	internal static void CopyPlayerErrorHandle(PlayerErrorHandle* r, PlayerErrorHandle* t)
 	{
 		CopyHandle((int*)r, (int*)t);
 	}
 
-	internal static void FreePlayerErrorHandle(NativeListHandle* r)
+	internal static void FreePlayerErrorHandle(PlayerErrorHandle* r)
 	{
 		FreeHandle((int*)r);
 	}
 
-	internal static void CopyRmsNotifyHandle(NativePathHandle* r, NativePathHandle* t)
+	internal static void CopyRmsNotifyHandle(RmsNotifyHandle* r, RmsNotifyHandle* t)
 	{
 		CopyHandle((int*)r, (int*)t);
 	}
 
-	internal static void FreeRmsNotifyHandle(NativePathHandle* r)
+	internal static void FreeRmsNotifyHandle(RmsNotifyHandle* r)
 	{
 		FreeHandle((int*)r);
 	}
 
-	internal static void CopySnapshotHandle(NativeSocketHandle* r, NativeSocketHandle* t)
+	internal static void CopySnapshotHandle(SnapshotHandle* r, SnapshotHandle* t)
 	{
 		CopyHandle((int*)r, (int*)t);
 	}
 
-	internal static void FreeSnapshotHandle(NativeSocketHandle* r)
+	internal static void FreeSnapshotHandle(SnapshotHandle* r)
 	{
 		FreeHandle((int*)r);
 	}

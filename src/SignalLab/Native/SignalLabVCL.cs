@@ -803,14 +803,14 @@ namespace Ixvotix.SignalLab.Native
 [MiscellaneousBits(65)]
 [NativeCppClass]
 [DebugInfoInPDB]
-internal struct CopyableNativeHandle
+internal struct ComplexNotifyHandle
 {
 	/// <summary>
 	/// The native routine fills r from t. Both pointers must address live 4-byte slots, because
 	/// nothing here checks for null.
 	/// </summary>
 	[SpecialName]
-	public static unsafe void CopyFrom(CopyableNativeHandle* r, CopyableNativeHandle* t)
+	public static unsafe void CopyFrom(ComplexNotifyHandle* r, ComplexNotifyHandle* t)
 	{
 		Module1.CopyComplexNotifyHandle(r, t);
 	}
@@ -821,7 +821,7 @@ internal struct CopyableNativeHandle
 	/// managed code.
 	/// </summary>
 	[SpecialName]
-	public static unsafe void Release(CopyableNativeHandle* r)
+	public static unsafe void Release(ComplexNotifyHandle* r)
 	{
 		Module1.FreeComplexNotifyHandle(r);
 	}
@@ -831,43 +831,39 @@ internal struct CopyableNativeHandle
 [MiscellaneousBits(65)]
 [NativeCppClass]
 [DebugInfoInPDB]
-internal struct NativeBufferHandle
+internal struct ProgressHandle
 {
 	/// <summary>
 	/// Same contract as the other handle structs, but it goes through the progress handle routines.
 	/// The copy and free pair must match, so never mix routines from different structs on one slot.
 	/// </summary>
 	[SpecialName]
-	public static unsafe void CopyFrom(NativeBufferHandle* r, NativeBufferHandle* t)
+	public static unsafe void CopyFrom(ProgressHandle* r, ProgressHandle* t)
 	{
 		Module1.CopyProgressHandle(r, t);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(NativeBufferHandle* r)
+	public static unsafe void Release(ProgressHandle* r)
 	{
 		Module1.FreeProgressHandle(r);
 	}
 }
 
-/// <summary>
-/// This struct is backed by the event handler handle routines, not signal routines, whatever the
-/// struct name says.
-/// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(65)]
 [NativeCppClass]
 [DebugInfoInPDB]
-internal struct NativeSignalHandle
+internal struct EventHandlerHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(NativeSignalHandle* r, NativeSignalHandle* t)
+	public static unsafe void CopyFrom(EventHandlerHandle* r, EventHandlerHandle* t)
 	{
 		Module1.CopyEventHandlerHandle(r, t);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(NativeSignalHandle* r)
+	public static unsafe void Release(EventHandlerHandle* r)
 	{
 		Module1.FreeEventHandlerHandle(r);
 	}
@@ -877,16 +873,16 @@ internal struct NativeSignalHandle
 [MiscellaneousBits(65)]
 [NativeCppClass]
 [DebugInfoInPDB]
-internal struct NativeStreamHandle
+internal struct ErrorHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(NativeStreamHandle* r, NativeStreamHandle* t)
+	public static unsafe void CopyFrom(ErrorHandle* r, ErrorHandle* t)
 	{
 		Module1.CopyErrorHandle(r, t);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(NativeStreamHandle* r)
+	public static unsafe void Release(ErrorHandle* r)
 	{
 		Module1.FreeErrorHandle(r);
 	}
@@ -900,16 +896,16 @@ internal struct NativeStreamHandle
 [MiscellaneousBits(65)]
 [NativeCppClass]
 [DebugInfoInPDB]
-internal struct NativeTableHandle
+internal struct BinMaskOpportunityHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(NativeTableHandle* r, NativeTableHandle* t)
+	public static unsafe void CopyFrom(BinMaskOpportunityHandle* r, BinMaskOpportunityHandle* t)
 	{
 		Module1.CopyBinMaskOpportunityHandle(r, t);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(NativeTableHandle* r)
+	public static unsafe void Release(BinMaskOpportunityHandle* r)
 	{
 		Module1.ReleaseBinMaskOpportunityHandle(r);
 	}
@@ -919,16 +915,16 @@ internal struct NativeTableHandle
 [MiscellaneousBits(65)]
 [NativeCppClass]
 [DebugInfoInPDB]
-internal struct NativeQueueHandle
+internal struct NoiseStatsNotifyHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(NativeQueueHandle* r, NativeQueueHandle* t)
+	public static unsafe void CopyFrom(NoiseStatsNotifyHandle* r, NoiseStatsNotifyHandle* t)
 	{
 		Module1.CopyNoiseStatsNotifyHandle(r, t);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(NativeQueueHandle* r)
+	public static unsafe void Release(NoiseStatsNotifyHandle* r)
 	{
 		Module1.FreeNoiseStatsNotifyHandle(r);
 	}
@@ -938,16 +934,16 @@ internal struct NativeQueueHandle
 [MiscellaneousBits(65)]
 [NativeCppClass]
 [DebugInfoInPDB]
-internal struct NativeMatrixHandle
+internal struct PlayerProgressHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(NativeMatrixHandle* r, NativeMatrixHandle* t)
+	public static unsafe void CopyFrom(PlayerProgressHandle* r, PlayerProgressHandle* t)
 	{
 		Module1.CopyPlayerProgressHandle(r, t);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(NativeMatrixHandle* r)
+	public static unsafe void Release(PlayerProgressHandle* r)
 	{
 		Module1.FreePlayerProgressHandle(r);
 	}
@@ -957,16 +953,16 @@ internal struct NativeMatrixHandle
 [MiscellaneousBits(65)]
 [NativeCppClass]
 [DebugInfoInPDB]
-internal struct NativeListHandle
+internal struct PlayerErrorHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(NativeListHandle* r, NativeListHandle* t)
+	public static unsafe void CopyFrom(PlayerErrorHandle* r, PlayerErrorHandle* t)
 	{
 		Module1.CopyPlayerErrorHandle(r, t);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(NativeListHandle* r)
+	public static unsafe void Release(PlayerErrorHandle* r)
 	{
 		Module1.FreePlayerErrorHandle(r);
 	}
@@ -976,16 +972,16 @@ internal struct NativeListHandle
 [MiscellaneousBits(65)]
 [NativeCppClass]
 [DebugInfoInPDB]
-internal struct NativePathHandle
+internal struct RmsNotifyHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(NativePathHandle* r, NativePathHandle* t)
+	public static unsafe void CopyFrom(RmsNotifyHandle* r, RmsNotifyHandle* t)
 	{
 		Module1.CopyRmsNotifyHandle(r, t);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(NativePathHandle* r)
+	public static unsafe void Release(RmsNotifyHandle* r)
 	{
 		Module1.FreeRmsNotifyHandle(r);
 	}
@@ -995,16 +991,16 @@ internal struct NativePathHandle
 [MiscellaneousBits(65)]
 [NativeCppClass]
 [DebugInfoInPDB]
-internal struct NativeSocketHandle
+internal struct SnapshotHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(NativeSocketHandle* r, NativeSocketHandle* t)
+	public static unsafe void CopyFrom(SnapshotHandle* r, SnapshotHandle* t)
 	{
 		Module1.CopySnapshotHandle(r, t);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(NativeSocketHandle* r)
+	public static unsafe void Release(SnapshotHandle* r)
 	{
 		Module1.FreeSnapshotHandle(r);
 	}
