@@ -236,12 +236,12 @@ internal struct ObjectHandle
 internal struct ComplexProcessHandle
 {
     [SpecialName]
-    public static unsafe void CopyInto(ComplexProcessHandle* target, ComplexProcessHandle* source)
+    public static unsafe void CopyFrom(ComplexProcessHandle* target, ComplexProcessHandle* source)
     {
         Module1.CopyComplexProcessHandle(target, source);
     }
     [SpecialName]
-    public static unsafe void Dispose(ComplexProcessHandle* target)
+    public static unsafe void Release(ComplexProcessHandle* target)
     {
         Module1.FreeComplexProcessHandle(target);
     }
@@ -346,12 +346,12 @@ public class TSLGenericComplexGen
 internal struct ComplexGenerateHandle
 {
     [SpecialName]
-    public static unsafe void AssignFrom(ComplexGenerateHandle* target, ComplexGenerateHandle* source)
+    public static unsafe void CopyFrom(ComplexGenerateHandle* target, ComplexGenerateHandle* source)
     {
         Module1.CopyComplexGenerateHandle(target, source);
     }
     [SpecialName]
-    public static unsafe void Destroy(ComplexGenerateHandle* target)
+    public static unsafe void Release(ComplexGenerateHandle* target)
     {
         Module1.FreeComplexGenerateHandle(target);
     }
@@ -461,12 +461,12 @@ public class TSLGenericInt
 internal struct IntegerProcessHandle
 {
     [SpecialName]
-    public static unsafe void Duplicate(IntegerProcessHandle* target, IntegerProcessHandle* source)
+    public static unsafe void CopyFrom(IntegerProcessHandle* target, IntegerProcessHandle* source)
     {
         Module1.CopyIntegerProcessHandle(target, source);
     }
     [SpecialName]
-    public static unsafe void Free(IntegerProcessHandle* target)
+    public static unsafe void Release(IntegerProcessHandle* target)
     {
         Module1.FreeIntegerProcessHandle(target);
     }
@@ -567,12 +567,12 @@ public class TSLGenericIntGen
 internal struct IntegerGenerateHandle
 {
     [SpecialName]
-    public static unsafe void ReplaceWith(IntegerGenerateHandle* target, IntegerGenerateHandle* source)
+    public static unsafe void CopyFrom(IntegerGenerateHandle* target, IntegerGenerateHandle* source)
     {
         Module1.CopyIntegerGenerateHandle(target, source);
     }
     [SpecialName]
-    public static unsafe void Reset(IntegerGenerateHandle* target)
+    public static unsafe void Release(IntegerGenerateHandle* target)
     {
         Module1.FreeIntegerGenerateHandle(target);
     }
@@ -690,12 +690,12 @@ public class TSLApplyWindow
 internal struct RealNotifyHandle
 {
     [SpecialName]
-    public static unsafe void TransferFrom(RealNotifyHandle* target, RealNotifyHandle* source)
+    public static unsafe void CopyFrom(RealNotifyHandle* target, RealNotifyHandle* source)
     {
         Module1.CopyRealNotifyHandle(target, source);
     }
     [SpecialName]
-    public static unsafe void Teardown(RealNotifyHandle* target)
+    public static unsafe void Release(RealNotifyHandle* target)
     {
         Module1.FreeRealNotifyHandle(target);
     }
@@ -1109,12 +1109,12 @@ public class TSLInverseComplexFourier
 internal struct FrequencyHandle
 {
     [SpecialName]
-    public static unsafe void AdoptFrom(FrequencyHandle* target, FrequencyHandle* source)
+    public static unsafe void CopyFrom(FrequencyHandle* target, FrequencyHandle* source)
     {
         Module1.CopyFrequencyHandle(target, source);
     }
     [SpecialName]
-    public static unsafe void Discard(FrequencyHandle* target)
+    public static unsafe void Release(FrequencyHandle* target)
     {
         Module1.FreeFrequencyHandle(target);
     }
