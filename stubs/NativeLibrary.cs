@@ -211,94 +211,94 @@ internal static unsafe partial class Module1
 
 	// TSLBiQuads
 
-	internal static void NativeCall001(int Instance)
+	internal static void BiQuadsClear(int Instance)
 	{
 		Host.Get<ItemList<BiQuad>>(Instance).Items.Clear();
 	}
 
-	internal static void NativeCall002(int Instance, double B0, double B1, double B2, double A0, double A1, double A2)
+	internal static void BiQuadsAdd(int Instance, double B0, double B1, double B2, double A0, double A1, double A2)
 	{
 		BiQuad section = new BiQuad { B = new[] { B0, B1, B2 }, A = new[] { A0, A1, A2 } };
 		Host.Get<ItemList<BiQuad>>(Instance).Items.Add(section);
 	}
 
-	internal static void NativeCall003(int Instance)
+	internal static void BiQuadsBeginUpdate(int Instance)
 	{
 		Host.Get<ItemList<BiQuad>>(Instance).UpdateCount++;
 	}
 
-	internal static void NativeCall004(int Instance)
+	internal static void BiQuadsEndUpdate(int Instance)
 	{
 		Host.Get<ItemList<BiQuad>>(Instance).UpdateCount--;
 	}
 
-	internal static int NativeCall005(int Instance)
+	internal static int BiQuadsGetCount(int Instance)
 	{
 		int result = Host.Get<ItemList<BiQuad>>(Instance).Items.Count;
 		return result;
 	}
 
-	internal static void NativeCall006(int Instance, int AValue)
+	internal static void BiQuadsSetCount(int Instance, int AValue)
 	{
 		Host.Get<ItemList<BiQuad>>(Instance).SetCount(AValue);
 	}
 
-	internal static double NativeCall007(int Instance, int QuadIndex, int TapIndex)
+	internal static double BiQuadsGetBItem(int Instance, int QuadIndex, int TapIndex)
 	{
 		double result = Host.Get<ItemList<BiQuad>>(Instance).Items[QuadIndex].B[TapIndex];
 		return result;
 	}
 
-	internal static void NativeCall008(int Instance, int QuadIndex, int TapIndex, double Value)
+	internal static void BiQuadsSetBItem(int Instance, int QuadIndex, int TapIndex, double Value)
 	{
 		Host.Get<ItemList<BiQuad>>(Instance).Items[QuadIndex].B[TapIndex] = Value;
 	}
 
-	internal static double NativeCall009(int Instance, int QuadIndex, int TapIndex)
+	internal static double BiQuadsGetAItem(int Instance, int QuadIndex, int TapIndex)
 	{
 		double result = Host.Get<ItemList<BiQuad>>(Instance).Items[QuadIndex].A[TapIndex];
 		return result;
 	}
 
-	internal static void NativeCall010(int Instance, int QuadIndex, int TapIndex, double Value)
+	internal static void BiQuadsSetAItem(int Instance, int QuadIndex, int TapIndex, double Value)
 	{
 		Host.Get<ItemList<BiQuad>>(Instance).Items[QuadIndex].A[TapIndex] = Value;
 	}
 
 	// TSLReals
 
-	internal static void NativeCall011(int Instance)
+	internal static void RealsClear(int Instance)
 	{
 		Host.Get<ItemList<double>>(Instance).Items.Clear();
 	}
 
-	internal static void NativeCall012(int Instance, double Value)
+	internal static void RealsAdd(int Instance, double Value)
 	{
 		Host.Get<ItemList<double>>(Instance).Items.Add(Value);
 	}
 
-	internal static void NativeCall013(int Instance)
+	internal static void RealsBeginUpdate(int Instance)
 	{
 		Host.Get<ItemList<double>>(Instance).UpdateCount++;
 	}
 
-	internal static void NativeCall014(int Instance)
+	internal static void RealsEndUpdate(int Instance)
 	{
 		Host.Get<ItemList<double>>(Instance).UpdateCount--;
 	}
 
-	internal static double NativeCall015(int Instance, int Index)
+	internal static double RealsGetValue(int Instance, int Index)
 	{
 		double result = Host.Get<ItemList<double>>(Instance).Items[Index];
 		return result;
 	}
 
-	internal static void NativeCall016(int Instance, int Index, double Value)
+	internal static void RealsSetValue(int Instance, int Index, double Value)
 	{
 		Host.Get<ItemList<double>>(Instance).Items[Index] = Value;
 	}
 
-	internal static int NativeCall017(int Instance)
+	internal static int RealsGetCount(int Instance)
 	{
 		int result = Host.Get<ItemList<double>>(Instance).Items.Count;
 		return result;
@@ -306,62 +306,62 @@ internal static unsafe partial class Module1
 
 	// TSLDualReals
 
-	internal static void NativeCall018(int Instance)
+	internal static void DualRealsClear(int Instance)
 	{
 		Host.Get<ItemList<DualReal>>(Instance).Items.Clear();
 	}
 
-	internal static void NativeCall019(int Instance, double AValue, double BValue)
+	internal static void DualRealsAdd(int Instance, double AValue, double BValue)
 	{
 		Host.Get<ItemList<DualReal>>(Instance).Items.Add(new DualReal { A = AValue, B = BValue });
 	}
 
-	internal static void NativeCall020(int Instance)
+	internal static void DualRealsBeginUpdate(int Instance)
 	{
 		Host.Get<ItemList<DualReal>>(Instance).UpdateCount++;
 	}
 
-	internal static void NativeCall021(int Instance)
+	internal static void DualRealsEndUpdate(int Instance)
 	{
 		Host.Get<ItemList<DualReal>>(Instance).UpdateCount--;
 	}
 
-	internal static int NativeCall022(int Instance)
+	internal static int DualRealsGetCount(int Instance)
 	{
 		int result = Host.Get<ItemList<DualReal>>(Instance).Items.Count;
 		return result;
 	}
 
-	internal static void NativeCall023(int Instance, int AValue)
+	internal static void DualRealsSetCount(int Instance, int AValue)
 	{
 		Host.Get<ItemList<DualReal>>(Instance).SetCount(AValue);
 	}
 
-	internal static double NativeCall024(int Instance, int Index)
+	internal static double DualRealsGetBItem(int Instance, int Index)
 	{
 		double result = Host.Get<ItemList<DualReal>>(Instance).Items[Index].B;
 		return result;
 	}
 
-	internal static void NativeCall025(int Instance, int Index, double Value)
+	internal static void DualRealsSetBItem(int Instance, int Index, double Value)
 	{
 		Host.Get<ItemList<DualReal>>(Instance).Items[Index].B = Value;
 	}
 
-	internal static double NativeCall026(int Instance, int Index)
+	internal static double DualRealsGetAItem(int Instance, int Index)
 	{
 		double result = Host.Get<ItemList<DualReal>>(Instance).Items[Index].A;
 		return result;
 	}
 
-	internal static void NativeCall027(int Instance, int Index, double Value)
+	internal static void DualRealsSetAItem(int Instance, int Index, double Value)
 	{
 		Host.Get<ItemList<DualReal>>(Instance).Items[Index].A = Value;
 	}
 
 	// TSLLogger
 
-	internal static long NativeCall028(int Instance)
+	internal static long LoggerGetVC_Logged(int Instance)
 	{
 		long result = Host.Get<Logger>(Instance).Logged;
 		return result;
@@ -369,38 +369,38 @@ internal static unsafe partial class Module1
 
 	// TSLBinMask
 
-	internal static void NativeCall029(int Instance)
+	internal static void BinMaskClear(int Instance)
 	{
 		Host.Get<ItemList<int>>(Instance).Items.Clear();
 	}
 
-	internal static void NativeCall030(int Instance, int Value)
+	internal static void BinMaskAdd(int Instance, int Value)
 	{
 		Host.Get<ItemList<int>>(Instance).Items.Add(Value);
 	}
 
-	internal static void NativeCall031(int Instance)
+	internal static void BinMaskBeginUpdate(int Instance)
 	{
 		Host.Get<ItemList<int>>(Instance).UpdateCount++;
 	}
 
-	internal static void NativeCall032(int Instance)
+	internal static void BinMaskEndUpdate(int Instance)
 	{
 		Host.Get<ItemList<int>>(Instance).UpdateCount--;
 	}
 
-	internal static int NativeCall033(int Instance, int Index)
+	internal static int BinMaskGetValue(int Instance, int Index)
 	{
 		int result = Host.Get<ItemList<int>>(Instance).Items[Index];
 		return result;
 	}
 
-	internal static void NativeCall034(int Instance, int Index, int Value)
+	internal static void BinMaskSetValue(int Instance, int Index, int Value)
 	{
 		Host.Get<ItemList<int>>(Instance).Items[Index] = Value;
 	}
 
-	internal static int NativeCall035(int Instance)
+	internal static int BinMaskGetCount(int Instance)
 	{
 		int result = Host.Get<ItemList<int>>(Instance).Items.Count;
 		return result;
@@ -408,25 +408,25 @@ internal static unsafe partial class Module1
 
 	// TSLHarmonicBinResults
 
-	internal static int NativeCall036(int Instance)
+	internal static int HarmonicBinResultsGetNumHarmonics(int Instance)
 	{
 		int result = Host.Get<HarmonicBinResults>(Instance).HarmonicBins.Length;
 		return result;
 	}
 
-	internal static uint NativeCall037(int Instance, uint I)
+	internal static uint HarmonicBinResultsGetHarmonicBin(int Instance, uint I)
 	{
 		uint result = Host.Get<HarmonicBinResults>(Instance).HarmonicBins[I];
 		return result;
 	}
 
-	internal static double NativeCall038(int Instance)
+	internal static double HarmonicBinResultsGetVC_FundBinFractional(int Instance)
 	{
 		double result = Host.Get<HarmonicBinResults>(Instance).FundBinFractional;
 		return result;
 	}
 
-	internal static uint NativeCall039(int Instance)
+	internal static uint HarmonicBinResultsGetVC_FundBin(int Instance)
 	{
 		uint result = Host.Get<HarmonicBinResults>(Instance).FundBin;
 		return result;
@@ -434,73 +434,73 @@ internal static unsafe partial class Module1
 
 	// TSLNoiseStatResults
 
-	internal static double NativeCall040(int Instance, uint I)
+	internal static double NoiseStatResultsGetHarmonic(int Instance, uint I)
 	{
 		double result = Host.Get<NoiseStatResults>(Instance).Harmonics[I];
 		return result;
 	}
 
-	internal static double NativeCall041(int Instance)
+	internal static double NoiseStatResultsGetVC_DataMean(int Instance)
 	{
 		double result = Host.Get<NoiseStatResults>(Instance).DataMean;
 		return result;
 	}
 
-	internal static double NativeCall042(int Instance)
+	internal static double NoiseStatResultsGetVC_DCDataOffset(int Instance)
 	{
 		double result = Host.Get<NoiseStatResults>(Instance).DCDataOffset;
 		return result;
 	}
 
-	internal static double NativeCall043(int Instance)
+	internal static double NoiseStatResultsGetVC_AvgNoise(int Instance)
 	{
 		double result = Host.Get<NoiseStatResults>(Instance).AvgNoise;
 		return result;
 	}
 
-	internal static double NativeCall044(int Instance)
+	internal static double NoiseStatResultsGetVC_IntNoiseFloor(int Instance)
 	{
 		double result = Host.Get<NoiseStatResults>(Instance).IntNoiseFloor;
 		return result;
 	}
 
-	internal static uint NativeCall045(int Instance)
+	internal static uint NoiseStatResultsGetVC_SFDRBin(int Instance)
 	{
 		uint result = Host.Get<NoiseStatResults>(Instance).SFDRBin;
 		return result;
 	}
 
-	internal static double NativeCall046(int Instance)
+	internal static double NoiseStatResultsGetVC_SFDR(int Instance)
 	{
 		double result = Host.Get<NoiseStatResults>(Instance).SFDR;
 		return result;
 	}
 
-	internal static double NativeCall047(int Instance)
+	internal static double NoiseStatResultsGetVC_ENOB(int Instance)
 	{
 		double result = Host.Get<NoiseStatResults>(Instance).ENOB;
 		return result;
 	}
 
-	internal static double NativeCall048(int Instance)
+	internal static double NoiseStatResultsGetVC_SINAD(int Instance)
 	{
 		double result = Host.Get<NoiseStatResults>(Instance).SINAD;
 		return result;
 	}
 
-	internal static double NativeCall049(int Instance)
+	internal static double NoiseStatResultsGetVC_THD(int Instance)
 	{
 		double result = Host.Get<NoiseStatResults>(Instance).THD;
 		return result;
 	}
 
-	internal static double NativeCall050(int Instance)
+	internal static double NoiseStatResultsGetVC_SNR(int Instance)
 	{
 		double result = Host.Get<NoiseStatResults>(Instance).SNR;
 		return result;
 	}
 
-	internal static double NativeCall051(int Instance)
+	internal static double NoiseStatResultsGetVC_Fundamental(int Instance)
 	{
 		double result = Host.Get<NoiseStatResults>(Instance).Fundamental;
 		return result;
@@ -508,38 +508,38 @@ internal static unsafe partial class Module1
 
 	// TSLNoiseStats
 
-	internal static bool NativeCall052(int Instance, uint X)
+	internal static bool NoiseStatsGetMaskBool(int Instance, uint X)
 	{
 		bool result;
 		Host.Get<NoiseStats>(Instance).Mask.TryGetValue(X, out result);
 		return result;
 	}
 
-	internal static void NativeCall053(int Instance, uint X, bool Value)
+	internal static void NoiseStatsSetMaskBool(int Instance, uint X, bool Value)
 	{
 		Host.Get<NoiseStats>(Instance).Mask[X] = Value;
 	}
 
 	// TSLPlayer
 
-	internal static void NativeCall054(int Instance)
+	internal static void PlayerPump(int Instance)
 	{
 		Player player = Host.Get<Player>(Instance);
 		player.CurrentSample = Math.Min(player.CurrentSample + player.BufferSize, player.SamplesCount);
 	}
 
-	internal static long NativeCall055(int Instance)
+	internal static long PlayerGetSamplesCount(int Instance)
 	{
 		long result = Host.Get<Player>(Instance).SamplesCount;
 		return result;
 	}
 
-	internal static void NativeCall056(int Instance, long AValue)
+	internal static void PlayerSetSample(int Instance, long AValue)
 	{
 		Host.Get<Player>(Instance).CurrentSample = AValue;
 	}
 
-	internal static long NativeCall057(int Instance)
+	internal static long PlayerGetCurrentSample(int Instance)
 	{
 		long result = Host.Get<Player>(Instance).CurrentSample;
 		return result;
@@ -547,64 +547,64 @@ internal static unsafe partial class Module1
 
 	// TSLSignalGen
 
-	internal static double NativeCall058(int Instance)
+	internal static double SignalGenGetAsymmetry(int Instance)
 	{
 		double result = Host.Get<SignalGen>(Instance).Asymmetry;
 		return result;
 	}
 
-	internal static void NativeCall059(int Instance, double AValue)
+	internal static void SignalGenSetAsymmetry(int Instance, double AValue)
 	{
 		Host.Get<SignalGen>(Instance).Asymmetry = AValue;
 	}
 
-	internal static double NativeCall060(int Instance)
+	internal static double SignalGenGetOffset(int Instance)
 	{
 		double result = Host.Get<SignalGen>(Instance).Offset;
 		return result;
 	}
 
-	internal static void NativeCall061(int Instance, double AValue)
+	internal static void SignalGenSetOffset(int Instance, double AValue)
 	{
 		Host.Get<SignalGen>(Instance).Offset = AValue;
 	}
 
-	internal static double NativeCall062(int Instance)
+	internal static double SignalGenGetFrequency(int Instance)
 	{
 		double result = Host.Get<SignalGen>(Instance).Frequency;
 		return result;
 	}
 
-	internal static void NativeCall063(int Instance, double AValue)
+	internal static void SignalGenSetFrequency(int Instance, double AValue)
 	{
 		Host.Get<SignalGen>(Instance).Frequency = AValue;
 	}
 
-	internal static double NativeCall064(int Instance)
+	internal static double SignalGenGetAmplitude(int Instance)
 	{
 		double result = Host.Get<SignalGen>(Instance).Amplitude;
 		return result;
 	}
 
-	internal static void NativeCall065(int Instance, double AValue)
+	internal static void SignalGenSetAmplitude(int Instance, double AValue)
 	{
 		Host.Get<SignalGen>(Instance).Amplitude = AValue;
 	}
 
-	internal static double NativeCall066(int Instance)
+	internal static double SignalGenGetPhase(int Instance)
 	{
 		double result = Host.Get<SignalGen>(Instance).Phase;
 		return result;
 	}
 
-	internal static void NativeCall067(int Instance, double AValue)
+	internal static void SignalGenSetPhase(int Instance, double AValue)
 	{
 		SignalGen generator = Host.Get<SignalGen>(Instance);
 		generator.Phase = AValue;
 		generator.IntPhase = AValue;
 	}
 
-	internal static double NativeCall068(int Instance)
+	internal static double SignalGenGetIntPhase(int Instance)
 	{
 		double result = Host.Get<SignalGen>(Instance).IntPhase;
 		return result;
@@ -612,12 +612,12 @@ internal static unsafe partial class Module1
 
 	// TSLSnapshot and TSLSimpleFilter
 
-	internal static void NativeCall069(int Instance)
+	internal static void SnapshotTakeSnapshot(int Instance)
 	{
 		Host.Get<Snapshot>(Instance).Taken++;
 	}
 
-	internal static double NativeCall070(int Instance, int Index)
+	internal static double SimpleFilterGetTap(int Instance, int Index)
 	{
 		double result = Host.Get<SimpleFilter>(Instance).Taps[Index];
 		return result;

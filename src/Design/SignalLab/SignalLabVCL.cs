@@ -738,34 +738,34 @@ public class TSLBiQuads
 {
   public static void Clear(int Instance)
   {
-    Module1.NativeCall001(Instance);
+    Module1.BiQuadsClear(Instance);
   }
   /// <summary>
   /// Adds one section from three B and three A coefficients, all passed unchanged in that order.
   /// </summary>
   public static void Add(int Instance, double B0, double B1, double B2, double A0, double A1, double A2)
   {
-    Module1.NativeCall002(Instance, B0, B1, B2, A0, A1, A2);
+    Module1.BiQuadsAdd(Instance, B0, B1, B2, A0, A1, A2);
   }
   /// <summary>
   /// Should be paired with EndUpdate for the same instance so that batched changes are closed.
   /// </summary>
   public static void BeginUpdate(int Instance)
   {
-    Module1.NativeCall003(Instance);
+    Module1.BiQuadsBeginUpdate(Instance);
   }
   public static void EndUpdate(int Instance)
   {
-    Module1.NativeCall004(Instance);
+    Module1.BiQuadsEndUpdate(Instance);
   }
   public static int GetCount(int Instance)
   {
-    int result = Module1.NativeCall005(Instance);
+    int result = Module1.BiQuadsGetCount(Instance);
     return result;
   }
   public static void SetCount(int Instance, int AValue)
   {
-    Module1.NativeCall006(Instance, AValue);
+    Module1.BiQuadsSetCount(Instance, AValue);
   }
   /// <summary>
   /// QuadIndex selects the section and TapIndex selects the coefficient within it. Neither is
@@ -773,21 +773,21 @@ public class TSLBiQuads
   /// </summary>
   public static double GetBItem(int Instance, int QuadIndex, int TapIndex)
   {
-    double result = Module1.NativeCall007(Instance, QuadIndex, TapIndex);
+    double result = Module1.BiQuadsGetBItem(Instance, QuadIndex, TapIndex);
     return result;
   }
   public static void SetBItem(int Instance, int QuadIndex, int TapIndex, double Value)
   {
-    Module1.NativeCall008(Instance, QuadIndex, TapIndex, Value);
+    Module1.BiQuadsSetBItem(Instance, QuadIndex, TapIndex, Value);
   }
   public static double GetAItem(int Instance, int QuadIndex, int TapIndex)
   {
-    double result = Module1.NativeCall009(Instance, QuadIndex, TapIndex);
+    double result = Module1.BiQuadsGetAItem(Instance, QuadIndex, TapIndex);
     return result;
   }
   public static void SetAItem(int Instance, int QuadIndex, int TapIndex, double Value)
   {
-    Module1.NativeCall010(Instance, QuadIndex, TapIndex, Value);
+    Module1.BiQuadsSetAItem(Instance, QuadIndex, TapIndex, Value);
   }
 }
 
@@ -986,35 +986,35 @@ public class TSLReals
 {
   public static void Clear(int Instance)
   {
-    Module1.NativeCall011(Instance);
+    Module1.RealsClear(Instance);
   }
   public static void Add(int Instance, double Value)
   {
-    Module1.NativeCall012(Instance, Value);
+    Module1.RealsAdd(Instance, Value);
   }
   /// <summary>
   /// Should be paired with EndUpdate for the same instance.
   /// </summary>
   public static void BeginUpdate(int Instance)
   {
-    Module1.NativeCall013(Instance);
+    Module1.RealsBeginUpdate(Instance);
   }
   public static void EndUpdate(int Instance)
   {
-    Module1.NativeCall014(Instance);
+    Module1.RealsEndUpdate(Instance);
   }
   public static double GetValue(int Instance, int Index)
   {
-    double result = Module1.NativeCall015(Instance, Index);
+    double result = Module1.RealsGetValue(Instance, Index);
     return result;
   }
   public static void SetValue(int Instance, int Index, double Value)
   {
-    Module1.NativeCall016(Instance, Index, Value);
+    Module1.RealsSetValue(Instance, Index, Value);
   }
   public static int GetCount(int Instance)
   {
-    int result = Module1.NativeCall017(Instance);
+    int result = Module1.RealsGetCount(Instance);
     return result;
   }
 }

@@ -90,12 +90,12 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static void Clear(int Instance)
 		{
-			Module1.NativeCall018(Instance);
+			Module1.DualRealsClear(Instance);
 		}
 
 		public static void Add(int Instance, double AValue, double BValue)
 		{
-			Module1.NativeCall019(Instance, AValue, BValue);
+			Module1.DualRealsAdd(Instance, AValue, BValue);
 		}
 
 		/// <summary>
@@ -104,17 +104,17 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static void BeginUpdate(int Instance)
 		{
-			Module1.NativeCall020(Instance);
+			Module1.DualRealsBeginUpdate(Instance);
 		}
 
 		public static void EndUpdate(int Instance)
 		{
-			Module1.NativeCall021(Instance);
+			Module1.DualRealsEndUpdate(Instance);
 		}
 
 		public static int GetCount(int Instance)
 		{
-			int result = Module1.NativeCall022(Instance);
+			int result = Module1.DualRealsGetCount(Instance);
 			return result;
 		}
 
@@ -124,7 +124,7 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static void SetCount(int Instance, int AValue)
 		{
-			Module1.NativeCall023(Instance, AValue);
+			Module1.DualRealsSetCount(Instance, AValue);
 		}
 
 		/// <summary>
@@ -132,7 +132,7 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static double GetBItem(int Instance, int Index)
 		{
-			double result = Module1.NativeCall024(Instance, Index);
+			double result = Module1.DualRealsGetBItem(Instance, Index);
 			return result;
 		}
 
@@ -142,18 +142,18 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static void SetBItem(int Instance, int Index, double Value)
 		{
-			Module1.NativeCall025(Instance, Index, Value);
+			Module1.DualRealsSetBItem(Instance, Index, Value);
 		}
 
 		public static double GetAItem(int Instance, int Index)
 		{
-			double result = Module1.NativeCall026(Instance, Index);
+			double result = Module1.DualRealsGetAItem(Instance, Index);
 			return result;
 		}
 
 		public static void SetAItem(int Instance, int Index, double Value)
 		{
-			Module1.NativeCall027(Instance, Index, Value);
+			Module1.DualRealsSetAItem(Instance, Index, Value);
 		}
 	}
 
@@ -200,7 +200,7 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static long GetVC_Logged(int Instance)
 		{
-			long result = Module1.NativeCall028(Instance);
+			long result = Module1.LoggerGetVC_Logged(Instance);
 			return result;
 		}
 	}
@@ -265,7 +265,7 @@ namespace Ixvotix.SignalLab.Native
 
 		public static void Clear(int Instance)
 		{
-			Module1.NativeCall029(Instance);
+			Module1.BinMaskClear(Instance);
 		}
 
 		/// <summary>
@@ -274,17 +274,17 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static void Add(int Instance, int Value)
 		{
-			Module1.NativeCall030(Instance, Value);
+			Module1.BinMaskAdd(Instance, Value);
 		}
 
 		public static void BeginUpdate(int Instance)
 		{
-			Module1.NativeCall031(Instance);
+			Module1.BinMaskBeginUpdate(Instance);
 		}
 
 		public static void EndUpdate(int Instance)
 		{
-			Module1.NativeCall032(Instance);
+			Module1.BinMaskEndUpdate(Instance);
 		}
 
 		/// <summary>
@@ -292,18 +292,18 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static int GetValue(int Instance, int Index)
 		{
-			int result = Module1.NativeCall033(Instance, Index);
+			int result = Module1.BinMaskGetValue(Instance, Index);
 			return result;
 		}
 
 		public static void SetValue(int Instance, int Index, int Value)
 		{
-			Module1.NativeCall034(Instance, Index, Value);
+			Module1.BinMaskSetValue(Instance, Index, Value);
 		}
 
 		public static int GetCount(int Instance)
 		{
-			int result = Module1.NativeCall035(Instance);
+			int result = Module1.BinMaskGetCount(Instance);
 			return result;
 		}
 	}
@@ -316,25 +316,25 @@ namespace Ixvotix.SignalLab.Native
 
 		public static int GetNumHarmonics(int Instance)
 		{
-			int result = Module1.NativeCall036(Instance);
+			int result = Module1.HarmonicBinResultsGetNumHarmonics(Instance);
 			return result;
 		}
 
 		public static UInt32 GetHarmonicBin(int Instance, UInt32 I)
 		{
-			UInt32 result = Module1.NativeCall037(Instance, I);
+			UInt32 result = Module1.HarmonicBinResultsGetHarmonicBin(Instance, I);
 			return result;
 		}
 
 		public static double GetVC_FundBinFractional(int Instance)
 		{
-			double result = Module1.NativeCall038(Instance);
+			double result = Module1.HarmonicBinResultsGetVC_FundBinFractional(Instance);
 			return result;
 		}
 
 		public static UInt32 GetVC_FundBin(int Instance)
 		{
-			UInt32 result = Module1.NativeCall039(Instance);
+			UInt32 result = Module1.HarmonicBinResultsGetVC_FundBin(Instance);
 			return result;
 		}
 	}
@@ -347,73 +347,73 @@ namespace Ixvotix.SignalLab.Native
 
 		public static double GetHarmonic(int Instance, UInt32 I)
 		{
-			double result = Module1.NativeCall040(Instance, I);
+			double result = Module1.NoiseStatResultsGetHarmonic(Instance, I);
 			return result;
 		}
 
 		public static double GetVC_DataMean(int Instance)
 		{
-			double result = Module1.NativeCall041(Instance);
+			double result = Module1.NoiseStatResultsGetVC_DataMean(Instance);
 			return result;
 		}
 
 		public static double GetVC_DCDataOffset(int Instance)
 		{
-			double result = Module1.NativeCall042(Instance);
+			double result = Module1.NoiseStatResultsGetVC_DCDataOffset(Instance);
 			return result;
 		}
 
 		public static double GetVC_AvgNoise(int Instance)
 		{
-			double result = Module1.NativeCall043(Instance);
+			double result = Module1.NoiseStatResultsGetVC_AvgNoise(Instance);
 			return result;
 		}
 
 		public static double GetVC_IntNoiseFloor(int Instance)
 		{
-			double result = Module1.NativeCall044(Instance);
+			double result = Module1.NoiseStatResultsGetVC_IntNoiseFloor(Instance);
 			return result;
 		}
 
 		public static UInt32 GetVC_SFDRBin(int Instance)
 		{
-			UInt32 result = Module1.NativeCall045(Instance);
+			UInt32 result = Module1.NoiseStatResultsGetVC_SFDRBin(Instance);
 			return result;
 		}
 
 		public static double GetVC_SFDR(int Instance)
 		{
-			double result = Module1.NativeCall046(Instance);
+			double result = Module1.NoiseStatResultsGetVC_SFDR(Instance);
 			return result;
 		}
 
 		public static double GetVC_ENOB(int Instance)
 		{
-			double result = Module1.NativeCall047(Instance);
+			double result = Module1.NoiseStatResultsGetVC_ENOB(Instance);
 			return result;
 		}
 
 		public static double GetVC_SINAD(int Instance)
 		{
-			double result = Module1.NativeCall048(Instance);
+			double result = Module1.NoiseStatResultsGetVC_SINAD(Instance);
 			return result;
 		}
 
 		public static double GetVC_THD(int Instance)
 		{
-			double result = Module1.NativeCall049(Instance);
+			double result = Module1.NoiseStatResultsGetVC_THD(Instance);
 			return result;
 		}
 
 		public static double GetVC_SNR(int Instance)
 		{
-			double result = Module1.NativeCall050(Instance);
+			double result = Module1.NoiseStatResultsGetVC_SNR(Instance);
 			return result;
 		}
 
 		public static double GetVC_Fundamental(int Instance)
 		{
-			double result = Module1.NativeCall051(Instance);
+			double result = Module1.NoiseStatResultsGetVC_Fundamental(Instance);
 			return result;
 		}
 	}
@@ -437,7 +437,7 @@ namespace Ixvotix.SignalLab.Native
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool GetMaskBool(int Instance, UInt32 X)
 		{
-			bool result = Module1.NativeCall052(Instance, X);
+			bool result = Module1.NoiseStatsGetMaskBool(Instance, X);
 			return result;
 		}
 
@@ -447,7 +447,7 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static void SetMaskBool(int Instance, UInt32 X, [MarshalAs(UnmanagedType.U1)] bool Value)
 		{
-			Module1.NativeCall053(Instance, X, Value);
+			Module1.NoiseStatsSetMaskBool(Instance, X, Value);
 		}
 	}
 
@@ -468,7 +468,7 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static void Pump(int Instance)
 		{
-			Module1.NativeCall054(Instance);
+			Module1.PlayerPump(Instance);
 		}
 
 		/// <summary>
@@ -476,7 +476,7 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static long GetSamplesCount(int Instance)
 		{
-			long result = Module1.NativeCall055(Instance);
+			long result = Module1.PlayerGetSamplesCount(Instance);
 			return result;
 		}
 
@@ -486,12 +486,12 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static void SetSample(int Instance, long AValue)
 		{
-			Module1.NativeCall056(Instance, AValue);
+			Module1.PlayerSetSample(Instance, AValue);
 		}
 
 		public static long GetCurrentSample(int Instance)
 		{
-			long result = Module1.NativeCall057(Instance);
+			long result = Module1.PlayerGetCurrentSample(Instance);
 			return result;
 		}
 	}
@@ -627,57 +627,57 @@ namespace Ixvotix.SignalLab.Native
 
 		public static double GetAsymmetry(int Instance)
 		{
-			double result = Module1.NativeCall058(Instance);
+			double result = Module1.SignalGenGetAsymmetry(Instance);
 			return result;
 		}
 
 		public static void SetAsymmetry(int Instance, double AValue)
 		{
-			Module1.NativeCall059(Instance, AValue);
+			Module1.SignalGenSetAsymmetry(Instance, AValue);
 		}
 
 		public static double GetOffset(int Instance)
 		{
-			double result = Module1.NativeCall060(Instance);
+			double result = Module1.SignalGenGetOffset(Instance);
 			return result;
 		}
 
 		public static void SetOffset(int Instance, double AValue)
 		{
-			Module1.NativeCall061(Instance, AValue);
+			Module1.SignalGenSetOffset(Instance, AValue);
 		}
 
 		public static double GetFrequency(int Instance)
 		{
-			double result = Module1.NativeCall062(Instance);
+			double result = Module1.SignalGenGetFrequency(Instance);
 			return result;
 		}
 
 		public static void SetFrequency(int Instance, double AValue)
 		{
-			Module1.NativeCall063(Instance, AValue);
+			Module1.SignalGenSetFrequency(Instance, AValue);
 		}
 
 		public static double GetAmplitude(int Instance)
 		{
-			double result = Module1.NativeCall064(Instance);
+			double result = Module1.SignalGenGetAmplitude(Instance);
 			return result;
 		}
 
 		public static void SetAmplitude(int Instance, double AValue)
 		{
-			Module1.NativeCall065(Instance, AValue);
+			Module1.SignalGenSetAmplitude(Instance, AValue);
 		}
 
 		public static double GetPhase(int Instance)
 		{
-			double result = Module1.NativeCall066(Instance);
+			double result = Module1.SignalGenGetPhase(Instance);
 			return result;
 		}
 
 		public static void SetPhase(int Instance, double AValue)
 		{
-			Module1.NativeCall067(Instance, AValue);
+			Module1.SignalGenSetPhase(Instance, AValue);
 		}
 
 		/// <summary>
@@ -685,7 +685,7 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static double GetIntPhase(int Instance)
 		{
-			double result = Module1.NativeCall068(Instance);
+			double result = Module1.SignalGenGetIntPhase(Instance);
 			return result;
 		}
 	}
@@ -707,7 +707,7 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static void TakeSnapshot(int Instance)
 		{
-			Module1.NativeCall069(Instance);
+			Module1.SnapshotTakeSnapshot(Instance);
 		}
 	}
 
@@ -788,7 +788,7 @@ namespace Ixvotix.SignalLab.Native
 		/// </summary>
 		public static double GetTap(int Instance, int Index)
 		{
-			double result = Module1.NativeCall070(Instance, Index);
+			double result = Module1.SimpleFilterGetTap(Instance, Index);
 			return result;
 		}
 	}
