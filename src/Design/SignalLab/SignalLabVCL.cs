@@ -159,12 +159,9 @@ public class ComplexProcessDataEventArgs : EventArgs
     public ComplexProcessDataEventArgs(ComplexBuffer _in_Buffer, ComplexBuffer _out_Buffer, [MarshalAs(UnmanagedType.U1)] bool _a_SendOutputData)
     : base()
     {
-        ComplexBuffer inBuffer = _in_Buffer;
-        this._m_InBuffer = inBuffer;
-        ComplexBuffer outBuffer = _out_Buffer;
-        this._m_OutBuffer = outBuffer;
-        bool sendOutputData = _a_SendOutputData;
-        this._m_SendOutputData = sendOutputData;
+        this._m_InBuffer = _in_Buffer;
+        this._m_OutBuffer = _out_Buffer;
+        this._m_SendOutputData = _a_SendOutputData;
     }
 
 
@@ -187,10 +184,7 @@ public class TSLGenericComplex
   /// </summary>
   public unsafe static void SendData(int Instance, ComplexBuffer OutBuffer)
   {
-    // The cast through DataBuffer requires ComplexBuffer to derive from DataBuffer. If it does
-    // not, the cast throws InvalidCastException before any native call is made.
-    TSLUniVCBufferProxy* proxy = (TSLUniVCBufferProxy*)((DataBuffer)OutBuffer).GetProxy();
-    Module1.WriteBufferProxy(Instance, proxy);
+    Module1.WriteBufferProxy(Instance, OutBuffer.GetProxy());
   }
 }
 
@@ -308,12 +302,9 @@ public class ComplexGenerateEventArgs : EventArgs
     public ComplexGenerateEventArgs(ComplexBuffer _out_Buffer, [MarshalAs(UnmanagedType.U1)] bool _a_Populated, [MarshalAs(UnmanagedType.U1)] bool _a_Finished)
     : base()
     {
-        ComplexBuffer outBuffer = _out_Buffer;
-        this._m_OutBuffer = outBuffer;
-        bool populated = _a_Populated;
-        this._m_Populated = populated;
-        bool finished = _a_Finished;
-        this._m_Finished = finished;
+        this._m_OutBuffer = _out_Buffer;
+        this._m_Populated = _a_Populated;
+        this._m_Finished = _a_Finished;
     }
 
 
@@ -412,12 +403,9 @@ public class IntegerProcessDataEventArgs : EventArgs
     public IntegerProcessDataEventArgs(IntegerBuffer _in_Buffer, IntegerBuffer _out_Buffer, [MarshalAs(UnmanagedType.U1)] bool _a_SendOutputData)
     : base()
     {
-        IntegerBuffer inBuffer = _in_Buffer;
-        this._m_InBuffer = inBuffer;
-        IntegerBuffer outBuffer = _out_Buffer;
-        this._m_OutBuffer = outBuffer;
-        bool sendOutputData = _a_SendOutputData;
-        this._m_SendOutputData = sendOutputData;
+        this._m_InBuffer = _in_Buffer;
+        this._m_OutBuffer = _out_Buffer;
+        this._m_SendOutputData = _a_SendOutputData;
     }
 
 
@@ -440,10 +428,7 @@ public class TSLGenericInt
   /// </summary>
   public unsafe static void SendData(int Instance, IntegerBuffer OutBuffer)
   {
-    // Requires IntegerBuffer to be a DataBuffer. A failed cast throws before the native call is
-    // reached.
-    TSLUniVCBufferProxy* proxy = (TSLUniVCBufferProxy*)((DataBuffer)OutBuffer).GetProxy();
-    Module1.WriteBufferProxy(Instance, proxy);
+    Module1.WriteBufferProxy(Instance, OutBuffer.GetProxy());
   }
 }
 
@@ -529,12 +514,9 @@ public class IntegerGenerateEventArgs : EventArgs
     public IntegerGenerateEventArgs(IntegerBuffer _out_Buffer, [MarshalAs(UnmanagedType.U1)] bool _a_Populated, [MarshalAs(UnmanagedType.U1)] bool _a_Finished)
     : base()
     {
-        IntegerBuffer outBuffer = _out_Buffer;
-        this._m_OutBuffer = outBuffer;
-        bool populated = _a_Populated;
-        this._m_Populated = populated;
-        bool finished = _a_Finished;
-        this._m_Finished = finished;
+        this._m_OutBuffer = _out_Buffer;
+        this._m_Populated = _a_Populated;
+        this._m_Finished = _a_Finished;
     }
 
 
