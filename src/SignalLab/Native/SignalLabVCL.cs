@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 
-using System.Drawing;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualC;
-using Microsoft.Win32.SafeHandles;
-using Ixvotix;
 
 namespace Ixvotix.SignalLab.Native
 {
