@@ -23,7 +23,7 @@ namespace Ixvotix.SignalLab.Native.SLLogger
 		}
 
 
-		unsafe void Dispose1()
+		unsafe void DisposeDispatcher()
 		{
 			if( _m_Dispatcher != null )
 				global::Module1.DisposeProgressCallback(_m_Dispatcher, 1u);
@@ -51,7 +51,7 @@ namespace Ixvotix.SignalLab.Native.SLLogger
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			if (disposing) {
-				Dispose1();
+				DisposeDispatcher();
 			}
 		}
 	#region IDisposable Support
@@ -73,7 +73,7 @@ namespace Ixvotix.SignalLab.Native.SLLogger
 		}
 
 
-		unsafe void Dispose1()
+		unsafe void DisposeDispatcher()
 		{
 			if( _m_Dispatcher != null )
 				global::Module1.DisposeEventHandlerCallback(_m_Dispatcher, 1u);
@@ -95,7 +95,7 @@ namespace Ixvotix.SignalLab.Native.SLLogger
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			if (disposing) {
-				Dispose1();
+				DisposeDispatcher();
 			}
 		}
 	#region IDisposable Support
@@ -117,7 +117,7 @@ namespace Ixvotix.SignalLab.Native.SLLogger
 		}
 
 
-		unsafe void Dispose1()
+		unsafe void DisposeDispatcher()
 		{
 			if( _m_Dispatcher != null )
 				global::Module1.DisposeErrorCallback(_m_Dispatcher, 1u);
@@ -143,7 +143,7 @@ namespace Ixvotix.SignalLab.Native.SLLogger
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			if (disposing) {
-				Dispose1();
+				DisposeDispatcher();
 			}
 		}
 	#region IDisposable Support

@@ -19,7 +19,7 @@ namespace Ixvotix.SignalLab.Native.SLNoiseStats
 		}
 
 
-		unsafe void Dispose1()
+		unsafe void DisposeDispatcher()
 		{
 			if( _m_Dispatcher != null )
 				global::Module1.DisposeBinMaskOpportunityCallback(_m_Dispatcher, 1u);
@@ -27,7 +27,7 @@ namespace Ixvotix.SignalLab.Native.SLNoiseStats
 
 		/// <summary>
 		/// Skips the property write for a zero handle. Clearing the pointer afterwards keeps
-		/// Dispose1 from passing the same dispatcher to Module1 again.
+		/// DisposeDispatcher from passing the same dispatcher to Module1 again.
 		/// </summary>
 		public unsafe void ClearReff(int aHandle, string aEventName)
 		{
@@ -49,7 +49,7 @@ namespace Ixvotix.SignalLab.Native.SLNoiseStats
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			if (disposing) {
-				Dispose1();
+				DisposeDispatcher();
 			}
 		}
 	#region IDisposable Support
@@ -71,7 +71,7 @@ namespace Ixvotix.SignalLab.Native.SLNoiseStats
 		}
 
 
-		unsafe void Dispose1()
+		unsafe void DisposeDispatcher()
 		{
 			if( _m_Dispatcher != null )
 				global::Module1.DisposeNoiseStatsNotifyCallback(_m_Dispatcher, 1u);
@@ -93,7 +93,7 @@ namespace Ixvotix.SignalLab.Native.SLNoiseStats
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			if (disposing) {
-				Dispose1();
+				DisposeDispatcher();
 			}
 		}
 	#region IDisposable Support

@@ -18,7 +18,7 @@ namespace Ixvotix.SignalLab.Native.SLPlayer
 		}
 
 
-		unsafe void Dispose1()
+		unsafe void DisposeDispatcher()
 		{
 			if( _m_Dispatcher != null )
 				global::Module1.DisposePlayerProgressCallback(_m_Dispatcher, 1u);
@@ -44,7 +44,7 @@ namespace Ixvotix.SignalLab.Native.SLPlayer
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			if (disposing) {
-				Dispose1();
+				DisposeDispatcher();
 			}
 		}
 	#region IDisposable Support
@@ -66,7 +66,7 @@ namespace Ixvotix.SignalLab.Native.SLPlayer
 		}
 
 
-		unsafe void Dispose1()
+		unsafe void DisposeDispatcher()
 		{
 			if( _m_Dispatcher != null )
 				global::Module1.DisposePlayerErrorCallback(_m_Dispatcher, 1u);
@@ -92,7 +92,7 @@ namespace Ixvotix.SignalLab.Native.SLPlayer
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			if (disposing) {
-				Dispose1();
+				DisposeDispatcher();
 			}
 		}
 	#region IDisposable Support

@@ -18,7 +18,7 @@ namespace Ixvotix.SignalLab.Native.SLRMSMeter
 		}
 
 
-		unsafe void Dispose1()
+		unsafe void DisposeDispatcher()
 		{
 			if( _m_Dispatcher != null )
 				global::Module1.DisposeRmsNotifyCallback(_m_Dispatcher, 1u);
@@ -41,7 +41,7 @@ namespace Ixvotix.SignalLab.Native.SLRMSMeter
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			if (disposing) {
-				Dispose1();
+				DisposeDispatcher();
 			}
 		}
 	#region IDisposable Support

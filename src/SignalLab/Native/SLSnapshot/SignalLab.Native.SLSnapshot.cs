@@ -18,7 +18,7 @@ namespace Ixvotix.SignalLab.Native.SLSnapshot
 		}
 
 
-		unsafe void Dispose1()
+		unsafe void DisposeDispatcher()
 		{
 			if( _m_Dispatcher != null )
 				global::Module1.DisposeSnapshotCallback(_m_Dispatcher, 1u);
@@ -44,7 +44,7 @@ namespace Ixvotix.SignalLab.Native.SLSnapshot
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
 			if (disposing) {
-				Dispose1();
+				DisposeDispatcher();
 			}
 		}
 	#region IDisposable Support
