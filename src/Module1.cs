@@ -91,104 +91,104 @@ internal static unsafe partial class Module1
 		DisposeCallback(dispatcher, flags);
 	}
 
-	internal static void CopyComplexNotifyHandle(ComplexNotifyHandle* r, ComplexNotifyHandle* t)
+	internal static void CopyComplexNotifyHandle(ComplexNotifyHandle* target, ComplexNotifyHandle* source)
 	{
-		CopyHandle((int*)r, (int*)t);
+		CopyHandle((int*)target, (int*)source);
 	}
 
-	internal static void FreeComplexNotifyHandle(ComplexNotifyHandle* r)
+	internal static void FreeComplexNotifyHandle(ComplexNotifyHandle* target)
 	{
-		FreeHandle((int*)r);
+		FreeHandle((int*)target);
 	}
 
-	internal static void CopyProgressHandle(ProgressHandle* r, ProgressHandle* t)
+	internal static void CopyProgressHandle(ProgressHandle* target, ProgressHandle* source)
 	{
-		CopyHandle((int*)r, (int*)t);
+		CopyHandle((int*)target, (int*)source);
 	}
 
-	internal static void FreeProgressHandle(ProgressHandle* r)
+	internal static void FreeProgressHandle(ProgressHandle* target)
 	{
-		FreeHandle((int*)r);
+		FreeHandle((int*)target);
 	}
 
-	internal static void CopyEventHandlerHandle(EventHandlerHandle* r, EventHandlerHandle* t)
+	internal static void CopyEventHandlerHandle(EventHandlerHandle* target, EventHandlerHandle* source)
 	{
-		CopyHandle((int*)r, (int*)t);
+		CopyHandle((int*)target, (int*)source);
 	}
 
-	internal static void FreeEventHandlerHandle(EventHandlerHandle* r)
+	internal static void FreeEventHandlerHandle(EventHandlerHandle* target)
 	{
-		FreeHandle((int*)r);
+		FreeHandle((int*)target);
 	}
 
-	internal static void CopyErrorHandle(ErrorHandle* r, ErrorHandle* t)
+	internal static void CopyErrorHandle(ErrorHandle* target, ErrorHandle* source)
 	{
-		CopyHandle((int*)r, (int*)t);
+		CopyHandle((int*)target, (int*)source);
 	}
 
-	internal static void FreeErrorHandle(ErrorHandle* r)
+	internal static void FreeErrorHandle(ErrorHandle* target)
 	{
-		FreeHandle((int*)r);
+		FreeHandle((int*)target);
 	}
 
-	internal static void CopyBinMaskOpportunityHandle(BinMaskOpportunityHandle* r, BinMaskOpportunityHandle* t)
+	internal static void CopyBinMaskOpportunityHandle(BinMaskOpportunityHandle* target, BinMaskOpportunityHandle* source)
 	{
-		CopyHandle((int*)r, (int*)t);
+		CopyHandle((int*)target, (int*)source);
 	}
 
-	internal static void ReleaseBinMaskOpportunityHandle(BinMaskOpportunityHandle* r)
+	internal static void ReleaseBinMaskOpportunityHandle(BinMaskOpportunityHandle* target)
 	{
-		FreeHandle((int*)r);
+		FreeHandle((int*)target);
 	}
 
-	internal static void CopyNoiseStatsNotifyHandle(NoiseStatsNotifyHandle* r, NoiseStatsNotifyHandle* t)
+	internal static void CopyNoiseStatsNotifyHandle(NoiseStatsNotifyHandle* target, NoiseStatsNotifyHandle* source)
 	{
-		CopyHandle((int*)r, (int*)t);
+		CopyHandle((int*)target, (int*)source);
 	}
 
-	internal static void FreeNoiseStatsNotifyHandle(NoiseStatsNotifyHandle* r)
+	internal static void FreeNoiseStatsNotifyHandle(NoiseStatsNotifyHandle* target)
 	{
-		FreeHandle((int*)r);
+		FreeHandle((int*)target);
 	}
 
-	internal static void CopyPlayerProgressHandle(PlayerProgressHandle* r, PlayerProgressHandle* t)
+	internal static void CopyPlayerProgressHandle(PlayerProgressHandle* target, PlayerProgressHandle* source)
 	{
-		CopyHandle((int*)r, (int*)t);
+		CopyHandle((int*)target, (int*)source);
 	}
 
-	internal static void FreePlayerProgressHandle(PlayerProgressHandle* r)
+	internal static void FreePlayerProgressHandle(PlayerProgressHandle* target)
 	{
-		FreeHandle((int*)r);
+		FreeHandle((int*)target);
 	}
 
-	internal static void CopyPlayerErrorHandle(PlayerErrorHandle* r, PlayerErrorHandle* t)
+	internal static void CopyPlayerErrorHandle(PlayerErrorHandle* target, PlayerErrorHandle* source)
 	{
-		CopyHandle((int*)r, (int*)t);
+		CopyHandle((int*)target, (int*)source);
 	}
 
-	internal static void FreePlayerErrorHandle(PlayerErrorHandle* r)
+	internal static void FreePlayerErrorHandle(PlayerErrorHandle* target)
 	{
-		FreeHandle((int*)r);
+		FreeHandle((int*)target);
 	}
 
-	internal static void CopyRmsNotifyHandle(RmsNotifyHandle* r, RmsNotifyHandle* t)
+	internal static void CopyRmsNotifyHandle(RmsNotifyHandle* target, RmsNotifyHandle* source)
 	{
-		CopyHandle((int*)r, (int*)t);
+		CopyHandle((int*)target, (int*)source);
 	}
 
-	internal static void FreeRmsNotifyHandle(RmsNotifyHandle* r)
+	internal static void FreeRmsNotifyHandle(RmsNotifyHandle* target)
 	{
-		FreeHandle((int*)r);
+		FreeHandle((int*)target);
 	}
 
-	internal static void CopySnapshotHandle(SnapshotHandle* r, SnapshotHandle* t)
+	internal static void CopySnapshotHandle(SnapshotHandle* target, SnapshotHandle* source)
 	{
-		CopyHandle((int*)r, (int*)t);
+		CopyHandle((int*)target, (int*)source);
 	}
 
-	internal static void FreeSnapshotHandle(SnapshotHandle* r)
+	internal static void FreeSnapshotHandle(SnapshotHandle* target)
 	{
-		FreeHandle((int*)r);
+		FreeHandle((int*)target);
 	}
 
 	internal static void CopyObjectHandle(ObjectHandle* target, ObjectHandle* source)

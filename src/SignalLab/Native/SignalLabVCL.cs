@@ -803,13 +803,13 @@ namespace Ixvotix.SignalLab.Native
 internal struct ComplexNotifyHandle
 {
 	/// <summary>
-	/// The native routine fills r from t. Both pointers must address live 4-byte slots, because
-	/// nothing here checks for null.
+	/// The native routine fills target from source. Both pointers must address live 4-byte slots,
+	/// because nothing here checks for null.
 	/// </summary>
 	[SpecialName]
-	public static unsafe void CopyFrom(ComplexNotifyHandle* r, ComplexNotifyHandle* t)
+	public static unsafe void CopyFrom(ComplexNotifyHandle* target, ComplexNotifyHandle* source)
 	{
-		Module1.CopyComplexNotifyHandle(r, t);
+		Module1.CopyComplexNotifyHandle(target, source);
 	}
 
 	/// <summary>
@@ -818,9 +818,9 @@ internal struct ComplexNotifyHandle
 	/// managed code.
 	/// </summary>
 	[SpecialName]
-	public static unsafe void Release(ComplexNotifyHandle* r)
+	public static unsafe void Release(ComplexNotifyHandle* target)
 	{
-		Module1.FreeComplexNotifyHandle(r);
+		Module1.FreeComplexNotifyHandle(target);
 	}
 }
 
@@ -835,15 +835,15 @@ internal struct ProgressHandle
 	/// The copy and free pair must match, so never mix routines from different structs on one slot.
 	/// </summary>
 	[SpecialName]
-	public static unsafe void CopyFrom(ProgressHandle* r, ProgressHandle* t)
+	public static unsafe void CopyFrom(ProgressHandle* target, ProgressHandle* source)
 	{
-		Module1.CopyProgressHandle(r, t);
+		Module1.CopyProgressHandle(target, source);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(ProgressHandle* r)
+	public static unsafe void Release(ProgressHandle* target)
 	{
-		Module1.FreeProgressHandle(r);
+		Module1.FreeProgressHandle(target);
 	}
 }
 
@@ -854,15 +854,15 @@ internal struct ProgressHandle
 internal struct EventHandlerHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(EventHandlerHandle* r, EventHandlerHandle* t)
+	public static unsafe void CopyFrom(EventHandlerHandle* target, EventHandlerHandle* source)
 	{
-		Module1.CopyEventHandlerHandle(r, t);
+		Module1.CopyEventHandlerHandle(target, source);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(EventHandlerHandle* r)
+	public static unsafe void Release(EventHandlerHandle* target)
 	{
-		Module1.FreeEventHandlerHandle(r);
+		Module1.FreeEventHandlerHandle(target);
 	}
 }
 
@@ -873,15 +873,15 @@ internal struct EventHandlerHandle
 internal struct ErrorHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(ErrorHandle* r, ErrorHandle* t)
+	public static unsafe void CopyFrom(ErrorHandle* target, ErrorHandle* source)
 	{
-		Module1.CopyErrorHandle(r, t);
+		Module1.CopyErrorHandle(target, source);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(ErrorHandle* r)
+	public static unsafe void Release(ErrorHandle* target)
 	{
-		Module1.FreeErrorHandle(r);
+		Module1.FreeErrorHandle(target);
 	}
 }
 
@@ -896,15 +896,15 @@ internal struct ErrorHandle
 internal struct BinMaskOpportunityHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(BinMaskOpportunityHandle* r, BinMaskOpportunityHandle* t)
+	public static unsafe void CopyFrom(BinMaskOpportunityHandle* target, BinMaskOpportunityHandle* source)
 	{
-		Module1.CopyBinMaskOpportunityHandle(r, t);
+		Module1.CopyBinMaskOpportunityHandle(target, source);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(BinMaskOpportunityHandle* r)
+	public static unsafe void Release(BinMaskOpportunityHandle* target)
 	{
-		Module1.ReleaseBinMaskOpportunityHandle(r);
+		Module1.ReleaseBinMaskOpportunityHandle(target);
 	}
 }
 
@@ -915,15 +915,15 @@ internal struct BinMaskOpportunityHandle
 internal struct NoiseStatsNotifyHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(NoiseStatsNotifyHandle* r, NoiseStatsNotifyHandle* t)
+	public static unsafe void CopyFrom(NoiseStatsNotifyHandle* target, NoiseStatsNotifyHandle* source)
 	{
-		Module1.CopyNoiseStatsNotifyHandle(r, t);
+		Module1.CopyNoiseStatsNotifyHandle(target, source);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(NoiseStatsNotifyHandle* r)
+	public static unsafe void Release(NoiseStatsNotifyHandle* target)
 	{
-		Module1.FreeNoiseStatsNotifyHandle(r);
+		Module1.FreeNoiseStatsNotifyHandle(target);
 	}
 }
 
@@ -934,15 +934,15 @@ internal struct NoiseStatsNotifyHandle
 internal struct PlayerProgressHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(PlayerProgressHandle* r, PlayerProgressHandle* t)
+	public static unsafe void CopyFrom(PlayerProgressHandle* target, PlayerProgressHandle* source)
 	{
-		Module1.CopyPlayerProgressHandle(r, t);
+		Module1.CopyPlayerProgressHandle(target, source);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(PlayerProgressHandle* r)
+	public static unsafe void Release(PlayerProgressHandle* target)
 	{
-		Module1.FreePlayerProgressHandle(r);
+		Module1.FreePlayerProgressHandle(target);
 	}
 }
 
@@ -953,15 +953,15 @@ internal struct PlayerProgressHandle
 internal struct PlayerErrorHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(PlayerErrorHandle* r, PlayerErrorHandle* t)
+	public static unsafe void CopyFrom(PlayerErrorHandle* target, PlayerErrorHandle* source)
 	{
-		Module1.CopyPlayerErrorHandle(r, t);
+		Module1.CopyPlayerErrorHandle(target, source);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(PlayerErrorHandle* r)
+	public static unsafe void Release(PlayerErrorHandle* target)
 	{
-		Module1.FreePlayerErrorHandle(r);
+		Module1.FreePlayerErrorHandle(target);
 	}
 }
 
@@ -972,15 +972,15 @@ internal struct PlayerErrorHandle
 internal struct RmsNotifyHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(RmsNotifyHandle* r, RmsNotifyHandle* t)
+	public static unsafe void CopyFrom(RmsNotifyHandle* target, RmsNotifyHandle* source)
 	{
-		Module1.CopyRmsNotifyHandle(r, t);
+		Module1.CopyRmsNotifyHandle(target, source);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(RmsNotifyHandle* r)
+	public static unsafe void Release(RmsNotifyHandle* target)
 	{
-		Module1.FreeRmsNotifyHandle(r);
+		Module1.FreeRmsNotifyHandle(target);
 	}
 }
 
@@ -991,14 +991,14 @@ internal struct RmsNotifyHandle
 internal struct SnapshotHandle
 {
 	[SpecialName]
-	public static unsafe void CopyFrom(SnapshotHandle* r, SnapshotHandle* t)
+	public static unsafe void CopyFrom(SnapshotHandle* target, SnapshotHandle* source)
 	{
-		Module1.CopySnapshotHandle(r, t);
+		Module1.CopySnapshotHandle(target, source);
 	}
 
 	[SpecialName]
-	public static unsafe void Release(SnapshotHandle* r)
+	public static unsafe void Release(SnapshotHandle* target)
 	{
-		Module1.FreeSnapshotHandle(r);
+		Module1.FreeSnapshotHandle(target);
 	}
 }
