@@ -17,8 +17,8 @@ internal static unsafe partial class Module1
 	private static int _m_LastCookie;
 
 	/// <summary>
-	/// Dispatchers are allocated with Marshal.AllocHGlobal; bit 1 of flags asks for that memory
-	/// to be freed.
+	/// Dispatchers are allocated with Marshal.AllocHGlobal; the lowest bit of flags asks for that
+	/// memory to be freed.
 	/// </summary>
 	private static void DisposeCallback(void* dispatcher, uint flags)
 	{
